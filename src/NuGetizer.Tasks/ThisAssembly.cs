@@ -136,6 +136,21 @@ namespace System.Dynamic
             set;
         }
     }
+    class OutValue<T> : OutValue
+    {
+        readonly Action<T> setter;
+        public OutValue(Action<T> setter)
+        {
+            this.setter = setter;
+        }
+        internal override object Value
+        {
+            set
+            {
+                this.setter((T)value);
+            }
+        }
+    }
     class TypeParameter
     {
         public TypeParameter(Type type)
