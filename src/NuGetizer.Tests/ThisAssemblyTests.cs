@@ -1,10 +1,26 @@
 using System.Dynamic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Versioning;
 using Xunit;
 
 public class ThisAssemblyTests
 {
+    [Fact]
+    public void ErrorCodeMessagesHoldTheirArgumentAndDiffer()
+    {
+        var messages = new[]
+        {
+            ThisAssembly.Strings.ErrorCode.NG0010("bin/Foo.dll"),
+            ThisAssembly.Strings.ErrorCode.NG0011("bin/Foo.dll"),
+            ThisAssembly.Strings.ErrorCode.NG0012("bin/Foo.dll"),
+            ThisAssembly.Strings.ErrorCode.NG0013("bin/Foo.dll"),
+            ThisAssembly.Strings.ErrorCode.NG0014("bin/Foo.dll"),
+        };
+        Assert.All(messages, message => Assert.Contains("bin/Foo.dll", message));
+        Assert.Equal(5, messages.Distinct().Count());
+    }
+
     [Fact]
     public void OutValueHandsItsValueToTheSetter()
     {
