@@ -82,6 +82,19 @@ namespace System.Runtime.CompilerServices
         {
         }
     }
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
+    [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
+    internal sealed class CompilerFeatureRequiredAttribute : Attribute
+    {
+        public CompilerFeatureRequiredAttribute(string featureName)
+        {
+            this.FeatureName = featureName;
+        }
+        public string FeatureName
+        {
+            get;
+        }
+    }
 }
 namespace System.Diagnostics.CodeAnalysis
 {
